@@ -1,0 +1,6 @@
+namespace GALREVAN.Identity.Business
+{
+    public interface IUserService
+    {
+    }
+}

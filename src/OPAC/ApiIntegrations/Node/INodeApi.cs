@@ -1,0 +1,6 @@
+namespace GALREVAN.OPAC.ApiIntegrations.Node
+{
+    public interface INodeApi
+    {
+    }
+}
