@@ -9,7 +9,6 @@ using GALREVAN.PortalModules.ObjectModules.ObjectInformation.ViewModels;
 using GALREVAN.PortalModules.SearchBar.Models;
 using Microsoft.AspNetCore.Http;
 using System.Linq;
-using GALREVAN.Framework.MvcModules;
 using System;
 using GALREVAN.Identity.Business;
 using GALREVAN.PortalMng.Business.Models;
